@@ -1,0 +1,28 @@
+namespace Com.Design.Gof.Builder
+{
+    public class HardDisk
+    {
+        /// <summary>
+        /// 品牌
+        /// </summary>
+        private string _Brand;
+        /// <summary>
+        /// Filled by ConfigFactory from the HardDisk node's Brand attribute.
+        /// </summary>
+        public string Brand
+        {
+            get { return _Brand; }
+            set { _Brand = value; }
+        }
+
+        /// <summary>
+        /// 系列
+        /// </summary>
+        private string _SerialsName;
+        public string SerialsName
+        {
+            get { return _SerialsName; }
+            set { _SerialsName = value; }
+        }
+    }
+}
