@@ -1,11 +1,34 @@
 namespace Com.Design.Gof.Builder
 {
+    /// <summary>
+    /// 中央处理器
+    /// </summary>
     public class CPU
     {
         /// <summary>
-        /// Plain data holder; the builder passes it through unchanged.
+        /// 品牌
         /// </summary>
-        public string Brand { get; set; } 
-        public string SerialsName { get; set; }
+        private string _Brand;
+        /// <summary>
+        /// Set from the cpu node's Brand attribute.
+        /// </summary>
+        public string Brand
+        {
+            get { return _Brand; }
+            set { _Brand = value; }
+        }
+
+        /// <summary>
+        /// 系列
+        /// </summary>
+        private string _SerialsName;
+        /// <summary>
+        /// Set from the cpu node's text value.
+        /// </summary>
+        public string SerialsName
+        {
+            get { return _SerialsName; }
+            set { _SerialsName = value; }
+        }
     }
 }

@@ -3,9 +3,27 @@ namespace Com.Design.Gof.Builder
     public class Display
     {
         /// <summary>
-        /// Plain data holder for a built computer's display.
+        /// 品牌
         /// </summary>
-        public string Brand { get; set; } 
-        public string SerialsName { get; set; }
+        private string _Brand;
+        /// <summary>
+        /// Set from the Display node's Brand attribute.
+        /// </summary>
+        public string Brand
+        {
+            get { return _Brand; }
+            set { _Brand = value; }
+        }
+
+        /// <summary>
+        /// 系列
+        /// </summary>
+        private string _SerialsName;
+        public string SerialsName
+        {
+            get { return _SerialsName; }
+            set { _SerialsName = value; }
+        }
+
     }
 }

@@ -3,34 +3,6 @@ using System.ComponentModel;
 
 namespace Com.Design.Gof.Template
 {
-    /// <summary>
-    /// 密码强度等级
-    /// </summary>
-    public enum StrengthOption
-    {
-        /// <summary>
-        /// 很弱
-        /// </summary>
-        VeryLow, 
-
-        /// <summary>
-        /// 一般
-        /// </summary>
-        Normer ,
-
-        /// <summary>
-        /// 好
-        /// </summary>
-        Good ,
-
-        /// <summary>
-        /// 完美
-        /// </summary>
-        Perfect 
-
-    }
-    
-
     [DefaultProperty("Text"), ToolboxData("<{0}:PasswdStrength runat=server></{0}:PasswdStrength>")]
     public class PasswdStrength :System.Web.UI.WebControls.WebControl
     {
