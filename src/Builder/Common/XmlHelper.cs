@@ -248,9 +248,8 @@ namespace Com.Design.Gof.Builder.Common
                 doc.XmlResolver = null;
                 doc.Load(xmlFilePath);
                 XmlElement nameNode = doc.CreateElement(nodeName);
-                // The new element goes directly under the document node, not under the existing
-                // root element.
-                node = doc.AppendChild(nameNode);
+                // The new element goes under the existing root element.
+                node = doc.DocumentElement.AppendChild(nameNode);
 
                 doc.Save(xmlFilePath);
                 return node;
