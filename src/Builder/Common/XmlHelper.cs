@@ -197,20 +197,20 @@ namespace Com.Design.Gof.Builder.Common
         public static bool SetNodeValue(string xmlFilePath, string xpath, string nodeValue)
         {
             bool result = false;
-            if (File.Exists(xmlFilePath))
+            // The lock is static, so only one load-and-save at a time runs across every caller in
+            // this process, and no update overwrites another.
+            lock (_lockHelper)
             {
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.Load(xmlFilePath);
-                XmlElement rootNode = doc.DocumentElement;
-                // The path is resolved from the root element, so a relative path like "item/name"
-                // starts below the root. A leading "/" still starts at the document.
-                XmlNode node = rootNode.SelectSingleNode(xpath);
-                if (node != null)
+                if (File.Exists(xmlFilePath))
                 {
-                    // The lock is static, so only one save at a time runs across every caller in
-                    // this process; the load and lookup above happen outside it.
-                    lock (_lockHelper)
+                    XmlDocument doc = new XmlDocument();
+                    doc.XmlResolver = null;
+                    doc.Load(xmlFilePath);
+                    XmlElement rootNode = doc.DocumentElement;
+                    // The path is resolved from the root element, so a relative path like "item/name"
+                    // starts below the root. A leading "/" still starts at the document.
+                    XmlNode node = rootNode.SelectSingleNode(xpath);
+                    if (node != null)
                     {
                         try
                         {
