@@ -37,13 +37,13 @@ namespace Com.Design.Gof.Mediator
         {
             // Every girl whose name equals a key receives that message, so duplicate names each
             // get a copy and unmatched keys are dropped.
-            foreach (var bent in name_message)
+            foreach (var entry in name_message)
             {
                 foreach (var GirlTemp in this.Girls)
                 {
-                    if (bent.Key == GirlTemp.Name)
+                    if (entry.Key == GirlTemp.Name)
                     {
-                        GirlTemp.RecieveMessage(bent.Value);
+                        GirlTemp.RecieveMessage(entry.Value);
                     }
                 }
             }
@@ -57,13 +57,13 @@ namespace Com.Design.Gof.Mediator
         {
             // Same matching as SendToGrils: exact, case-sensitive name comparison against each
             // boy.
-            foreach (var bent in name_message)
+            foreach (var entry in name_message)
             {
                 foreach (var BoysTemp in this.Boys)
                 {
-                    if (bent.Key == BoysTemp.Name)
+                    if (entry.Key == BoysTemp.Name)
                     {
-                        BoysTemp.RecieveMessage(bent.Value);
+                        BoysTemp.RecieveMessage(entry.Value);
                     }
                 }
             }
